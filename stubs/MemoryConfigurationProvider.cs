@@ -14,7 +14,8 @@ namespace TorriTra.IXNOTRO.Interfaces {
 		}
 
 		public string GetSetting(string componentID, string name) {
-			return (string)GetAllSettings(componentID)[name];
+			Hashtable settings = (Hashtable)_Components[componentID];
+			return settings == null ? null : (string)settings[name];
 		}
 
 		public bool SaveSetting(string componentID, string name, string value) {
