@@ -18,9 +18,9 @@ namespace TorriTra.IXNOTRO.Interfaces {
 		bool Configure(IConfigurationProvider context);
 		///<summary>Calls a procedure to populate the editor.</summary>
 		bool Populate();
-		///<summary>Defines a sink for the SettingsCanceled event.</summary>
-		public delegate void SettingsCanceledEventHandler(object sender, System.EventArgs e);
-		///<summary>Defines a sink for the SettingsSaved event.</summary>
-		public delegate void SettingsSavedEventHandler(object sender, System.EventArgs e);
 	}
+	///<summary>Defines a sink for the SettingsCanceled event.</summary>
+	public delegate void SettingsCanceledEventHandler(object sender, System.EventArgs e);
+	///<summary>Defines a sink for the SettingsSaved event.</summary>
+	public delegate void SettingsSavedEventHandler(object sender, System.EventArgs e);
 }
