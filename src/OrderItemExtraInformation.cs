@@ -22,9 +22,9 @@ namespace TorriTra.IXNOTRO.Interfaces {
 			this.InitClass();
 			// One handler serves both collections so that removing a table re-reads the cached
 			// table field.
-			CollectionChangeEventHandler schemaChangedHandler1 = new CollectionChangeEventHandler(this.SchemaChanged);
-			base.Tables.CollectionChanged += schemaChangedHandler1;
-			base.Relations.CollectionChanged += schemaChangedHandler1;
+			CollectionChangeEventHandler schemaChangedHandler = new CollectionChangeEventHandler(this.SchemaChanged);
+			base.Tables.CollectionChanged += schemaChangedHandler;
+			base.Relations.CollectionChanged += schemaChangedHandler;
 		}
 		/// <summary>
 		/// Rebuilds from a serialized schema when one is present; otherwise falls back to the
@@ -57,9 +57,9 @@ namespace TorriTra.IXNOTRO.Interfaces {
             }
             // Data is read only after the tables exist, so rows land in the typed table.
             this.GetSerializationData(info, context);
-			CollectionChangeEventHandler schemaChangedHandler1 = new CollectionChangeEventHandler(this.SchemaChanged);
-			Tables.CollectionChanged += schemaChangedHandler1;
-			this.Relations.CollectionChanged += schemaChangedHandler1;
+			CollectionChangeEventHandler schemaChangedHandler = new CollectionChangeEventHandler(this.SchemaChanged);
+			Tables.CollectionChanged += schemaChangedHandler;
+			this.Relations.CollectionChanged += schemaChangedHandler;
 		}
 		[Browsable(false)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
