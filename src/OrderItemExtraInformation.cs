@@ -5,7 +5,6 @@ using System.Xml;
 using System.Runtime.Serialization;
 using System.Collections;
 using System.ComponentModel;
-using Microsoft.VisualBasic;
 namespace TorriTra.IXNOTRO.Interfaces {
 	using System.Xml.Serialization;
 	/// <summary>
@@ -160,10 +159,10 @@ namespace TorriTra.IXNOTRO.Interfaces {
 				if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
 					this.CaseSensitive = table.CaseSensitive;
 				}
-				if ((Strings.StrComp(table.Locale.ToString(), table.DataSet.Locale.ToString(), CompareMethod.Binary) != 0)) {
+				if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
 					this.Locale = table.Locale;
 				}
-				if ((Strings.StrComp(table.Namespace, table.DataSet.Namespace, CompareMethod.Binary) != 0)) {
+				if ((table.Namespace != table.DataSet.Namespace)) {
 					this.Namespace = table.Namespace;
 				}
 				this.Prefix = table.Prefix;
